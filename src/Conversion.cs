@@ -52,8 +52,8 @@ namespace Free_Image_Converter
             {
                 Bitmap source = new Bitmap(b);
                 Graphics g;
-                int deltaW = (int)Math.Round(source.Width - (source.Width * percentResize));
-                int deltaH = (int)Math.Round(source.Height - (source.Height * percentResize));
+                int deltaW = (int)Math.Round(source.Width * percentResize);
+                int deltaH = (int)Math.Round(source.Height * percentResize);
 
                 Bitmap target = new Bitmap(deltaW, deltaH);
                 g = Graphics.FromImage(target);
@@ -82,7 +82,7 @@ namespace Free_Image_Converter
             conversionFormat = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(My.MyProject.Forms.Form1.ComboBox2.SelectedItem);
             currentProgress = 0;
             currentFile = "{null}";
-            maxProgress = My.MyProject.Forms.Form1.ListView1.Items.Count;
+            maxProgress = conversionList.Count;
             cancel = false;
             // The TrackBar value is a percentage, for example 75 becomes 0.75.
             resizePercent = My.MyProject.Forms.Form1.TrackBar1.Value / 100.00;
