@@ -33,7 +33,11 @@ namespace DevIL
                 case ".jpeg": format = ImageFormat.Jpeg; break;
                 case ".png": format = ImageFormat.Png; break;
                 case ".tif":
-                case ".tiff": format = ImageFormat.Tiff; break;
+                case ".tiff":
+                    format = ImageFormat.Tiff;
+                    // libgdiplus writes no indexed picture as TIFF, so such a one is written from a full-colour copy.
+                    if ((bitmap.PixelFormat & PixelFormat.Indexed) != 0) bitmap = new Bitmap(bitmap);
+                    break;
                 default: throw new NotSupportedException("Unknown image format: " + filename);
             }
 
