@@ -26,13 +26,14 @@ public class ConversionTests : IDisposable
         Directory.Delete(output, true);
     }
 
-    string Picture(string name, int width, int height, Color corner)
+    /// <summary>A white PNG with a red top left corner.</summary>
+    string Picture(string name, int width, int height)
     {
         string path = Path.Combine(input, name);
         using (Bitmap bitmap = new Bitmap(width, height))
         {
             using (Graphics g = Graphics.FromImage(bitmap)) g.Clear(Color.White);
-            bitmap.SetPixel(0, 0, corner);
+            bitmap.SetPixel(0, 0, Color.Red);
             bitmap.Save(path, ImageFormat.Png);
         }
         return path;
@@ -75,7 +76,7 @@ public class ConversionTests : IDisposable
     {
         string bad = Path.Combine(input, "c.png");
         File.WriteAllText(bad, "no image");
-        form.AddFiles(new[] { Picture("a.png", 40, 20, Color.Red), Picture("b.png", 13, 31, Color.Red), bad });
+        form.AddFiles(new[] { Picture("a.png", 40, 20), Picture("b.png", 13, 31), bad });
         form.ComboBox2.SelectedItem = "jpg";
 
         Assert.Equal("Conversion complete!", Convert().label);
@@ -89,7 +90,7 @@ public class ConversionTests : IDisposable
     [Fact]
     public void RotatesBeforeFlipping()
     {
-        form.AddFiles(new[] { Picture("a.png", 30, 20, Color.Red) });
+        form.AddFiles(new[] { Picture("a.png", 30, 20) });
         form.ComboBox2.SelectedItem = "png";
         form.RadioButton2.Checked = true;
         form.CheckBox3.Checked = true;
@@ -108,7 +109,7 @@ public class ConversionTests : IDisposable
     [Fact]
     public void CancelStopsBetweenFiles()
     {
-        string[] files = Enumerable.Range(0, 6).Select(i => Picture(i + ".png", 1500, 1500, Color.Red)).ToArray();
+        string[] files = Enumerable.Range(0, 6).Select(i => Picture(i + ".png", 1500, 1500)).ToArray();
         form.AddFiles(files);
 
         Assert.Equal("Conversion cancelled!", Convert(c => c.ToolStripButton1.PerformClick()).label);
@@ -118,7 +119,7 @@ public class ConversionTests : IDisposable
     [Fact]
     public void ResizesToThePercentage()
     {
-        form.AddFiles(new[] { Picture("a.png", 40, 20, Color.Red) });
+        form.AddFiles(new[] { Picture("a.png", 40, 20) });
         form.TrackBar1.Value = 75;
 
         Convert();
@@ -129,7 +130,7 @@ public class ConversionTests : IDisposable
     [Fact]
     public void ProgressCountsOnlyCheckedFiles()
     {
-        form.AddFiles(new[] { Picture("a.png", 4, 4, Color.Red), Picture("b.png", 4, 4, Color.Red), Picture("c.png", 4, 4, Color.Red) });
+        form.AddFiles(new[] { Picture("a.png", 4, 4), Picture("b.png", 4, 4), Picture("c.png", 4, 4) });
         form.ListView1.Items[1].Checked = false;
 
         Assert.True(Convert().barFull);
