@@ -121,20 +121,22 @@ namespace Free_Image_Converter
 
                 try
                 {
-                    Bitmap tmpImg = DevIL.DevIL.LoadBitmap(f.FullName);
+                    using (Bitmap tmpImg = DevIL.DevIL.LoadBitmap(f.FullName))
+                    {
+                        // The rotation is applied before the flips, so a flip works on the already
+                        // rotated image.
+                        if (rotation != RotateFlipType.RotateNoneFlipNone) tmpImg.RotateFlip(rotation);
+                        if (flipH == true)
+                            tmpImg.RotateFlip(RotateFlipType.RotateNoneFlipX);
 
-                    // The rotation is applied before the flips, so a flip works on the already
-                    // rotated image.
-                    if (rotation != RotateFlipType.RotateNoneFlipNone) tmpImg.RotateFlip(rotation);
-                    if (flipH == true)
-                        tmpImg.RotateFlip(RotateFlipType.RotateNoneFlipX);
+                        // Rotate180FlipX gives the same result as a plain vertical flip
+                        // (RotateNoneFlipY).
+                        if (flipV == true)
+                            tmpImg.RotateFlip(RotateFlipType.Rotate180FlipX);
 
-                    // Rotate180FlipX gives the same result as a plain vertical flip
-                    // (RotateNoneFlipY).
-                    if (flipV == true)
-                        tmpImg.RotateFlip(RotateFlipType.Rotate180FlipX);
-
-                    DevIL.DevIL.SaveBitmap(conversionPath + "\\" + f.Name.Replace(f.Extension, "") + "." + conversionFormat, (Bitmap)ResizeImage(tmpImg, resizePercent));
+                        using (Bitmap resized = (Bitmap)ResizeImage(tmpImg, resizePercent))
+                            DevIL.DevIL.SaveBitmap(conversionPath + "\\" + Path.GetFileNameWithoutExtension(f.Name) + "." + conversionFormat, resized);
+                    }
                     itemToRemove = l.Text + ":" + currentProgress;
                     currentProgress += 1;
                 }

@@ -25,6 +25,7 @@ namespace DevIL
         public static void SaveBitmap(string filename, Bitmap bitmap)
         {
             ImageFormat format;
+            Bitmap copy = null;
             switch (Path.GetExtension(filename).ToLowerInvariant())
             {
                 case ".bmp": format = ImageFormat.Bmp; break;
@@ -36,11 +37,12 @@ namespace DevIL
                 case ".tiff":
                     format = ImageFormat.Tiff;
                     // libgdiplus writes no indexed picture as TIFF, so such a one is written from a full-colour copy.
-                    if ((bitmap.PixelFormat & PixelFormat.Indexed) != 0) bitmap = new Bitmap(bitmap);
+                    if ((bitmap.PixelFormat & PixelFormat.Indexed) != 0) bitmap = copy = new Bitmap(bitmap);
                     break;
                 default: throw new NotSupportedException("Unknown image format: " + filename);
             }
 
+            using (copy)
             using (FileStream stream = File.Create(filename))
                 bitmap.Save(stream, format);
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -85,6 +86,22 @@ public class ConversionTests : IDisposable
         using (Image image = Image.FromFile(Path.Combine(output, "a.jpg"))) Assert.Equal(ImageFormat.Jpeg, image.RawFormat);
         Assert.Equal(new Size(40, 20), SizeOf(Path.Combine(output, "a.jpg")));
         Assert.Equal(new Size(13, 31), SizeOf(Path.Combine(output, "b.jpg")));
+    }
+
+    [Fact]
+    public void ReleasesEachPictureOnceConverted()
+    {
+        form.AddFiles(Enumerable.Range(0, 4).Select(i => Picture(i + ".png", 2000, 2000)).ToArray());
+        form.ComboBox2.SelectedItem = "png";
+        Convert();
+        Process process = Process.GetCurrentProcess();
+        long before = process.WorkingSet64;
+
+        Convert();
+
+        // Held, the four pictures would take 64 MB.
+        process.Refresh();
+        Assert.True(process.WorkingSet64 - before < 32 << 20);
     }
 
     [Fact]
