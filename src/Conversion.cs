@@ -44,19 +44,18 @@ namespace Free_Image_Converter
             InitializeComponent();
         }
 
-        public object ResizeImage(Bitmap b, double percentResize)
+        public Bitmap ResizeImage(Bitmap b, double percentResize)
         {
             // At 100 % the input bitmap itself is returned, not a copy.
             if (resizePercent == 1.00) { return b; }
             else
             {
                 Bitmap source = new Bitmap(b);
-                Graphics g;
                 int deltaW = (int)Math.Round(source.Width * percentResize);
                 int deltaH = (int)Math.Round(source.Height * percentResize);
 
                 Bitmap target = new Bitmap(deltaW, deltaH);
-                g = Graphics.FromImage(target);
+                Graphics g = Graphics.FromImage(target);
                 g.InterpolationMode = InterpolationMode.HighQualityBicubic;
 
                 g.DrawImage(source, new Rectangle(0, 0, deltaW, deltaH), new Rectangle(0, 0, source.Width, source.Height), GraphicsUnit.Pixel);
@@ -134,7 +133,7 @@ namespace Free_Image_Converter
                         if (flipV == true)
                             tmpImg.RotateFlip(RotateFlipType.Rotate180FlipX);
 
-                        using (Bitmap resized = (Bitmap)ResizeImage(tmpImg, resizePercent))
+                        using (Bitmap resized = ResizeImage(tmpImg, resizePercent))
                             DevIL.DevIL.SaveBitmap(conversionPath + "\\" + Path.GetFileNameWithoutExtension(f.Name) + "." + conversionFormat, resized);
                     }
                     itemToRemove = l.Text + ":" + currentProgress;
