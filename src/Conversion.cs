@@ -51,14 +51,14 @@ namespace Free_Image_Converter
             else
             {
                 Bitmap source = new Bitmap(b);
-                int deltaW = (int)Math.Round(source.Width * percentResize);
-                int deltaH = (int)Math.Round(source.Height * percentResize);
+                int newWidth = (int)Math.Round(source.Width * percentResize);
+                int newHeight = (int)Math.Round(source.Height * percentResize);
 
-                Bitmap target = new Bitmap(deltaW, deltaH);
+                Bitmap target = new Bitmap(newWidth, newHeight);
                 Graphics g = Graphics.FromImage(target);
                 g.InterpolationMode = InterpolationMode.HighQualityBicubic;
 
-                g.DrawImage(source, new Rectangle(0, 0, deltaW, deltaH), new Rectangle(0, 0, source.Width, source.Height), GraphicsUnit.Pixel);
+                g.DrawImage(source, new Rectangle(0, 0, newWidth, newHeight), new Rectangle(0, 0, source.Width, source.Height), GraphicsUnit.Pixel);
                 g.Dispose();
                 source.Dispose();
 
